@@ -1,0 +1,23 @@
+using Eco.Core.Items;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Objects;
+using Eco.Shared.Localization;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.Shared.Utils;
+
+namespace Eco.Mods.TechTree
+{
+    /// <summary>
+    /// Inventory item that places HangingGlassSign3x6Object. Its DisplayName has no spaces; the
+    /// spaced name is in the description.
+    /// </summary>
+    [Serialized]
+    public class HangingGlassSign3x6Item : WorldObjectItem<HangingGlassSign3x6Object>
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("HangingGlassSign3x6"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Hanging Glass Sign 3x6"); } }
+    }
+}

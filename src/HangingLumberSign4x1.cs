@@ -1,0 +1,95 @@
+namespace Eco.Mods.TechTree
+{
+    using System;
+    using System.ComponentModel;
+    using Eco.Gameplay.Blocks;
+    using Eco.Gameplay.Components;
+    using Eco.Gameplay.Components.Auth;
+    using Eco.Gameplay.Economy;
+    using Eco.Gameplay.Housing;
+    using Eco.Gameplay.Items;
+    using Eco.Gameplay.Modules;
+    using Eco.Gameplay.Minimap;
+    using Eco.Gameplay.Objects;
+    using Eco.Gameplay.Players;
+    using Eco.Gameplay.Property;
+    using Eco.Gameplay.Pipes.LiquidComponents;
+    using Eco.Gameplay.Pipes.Gases;
+    using Eco.Gameplay.Skills;
+    using Eco.Gameplay.Systems.Tooltip;
+    using Eco.Gameplay.Pipes;
+    using Eco.Gameplay.Systems.TextLinks;
+    using Eco.Gameplay.Settlements;
+    using Eco.Gameplay.Settlements.Chat;
+    using Eco.Shared;
+    using Eco.Shared.Math;
+    using Eco.Shared.Localization;
+    using Eco.Shared.Serialization;
+    using Eco.Shared.View;
+    using Eco.Shared.Networking;
+    using Eco.Shared.Utils;
+    using Eco.World;
+    using Eco.World.Blocks;
+
+    /// <summary>
+    /// The three required components are what Initialize fetches with GetComponent. Removing any of
+    /// these attributes leaves the matching component absent from the object.
+    /// </summary>
+    [Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
+    [RequireComponent(typeof(CustomTextComponent))]
+    [RequireComponent(typeof(MinimapComponent))]
+    public class HangingLumberSign4x1Object : WorldObject, IRepresentsItem
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("Hanging Lumber Sign 4x1"); } }
+        public virtual Type RepresentedItemType { get { return typeof(HangingLumberSign4x1Item); } }
+
+        /// <summary>
+        /// Labels the minimap marker "Sign", the same label as every other sign size, and sets up
+        /// the editable text.
+        /// </summary>
+        protected override void Initialize()
+        {
+            this.GetComponent<MinimapComponent>().Initialize(Localizer.DoStr("Sign"));
+            this.GetComponent<CustomTextComponent>().Initialize(700);
+        }
+       public override void Destroy()
+        {
+            base.Destroy();
+        }
+    }
+
+    [Serialized]
+    public class HangingLumberSign4x1Item : WorldObjectItem<HangingLumberSign4x1Object>
+    {
+      public override LocString DisplayName { get { return Localizer.DoStr("HangingLumberSign4x1"); } }
+      public override LocString DisplayDescription { get { return Localizer.DoStr("Hanging Lumber Sign 4x1"); } }
+    }
+
+    [RequiresSkill(typeof(LumberSkill), 0)]
+    public class HangingLumberSign4x1Recipe : Recipe
+    {
+        public HangingLumberSign4x1Recipe()
+        {
+            this.Products = new CraftingElement[]
+            {
+                new CraftingElement<HangingLumberSign4x1Item>(1f),
+            };
+            // Lumber is width times height: 4 x 1 gives 4. Screws stay at 4 for every size, so
+            // only the lumber cost grows with area.
+            this.Ingredients = new CraftingElement[]
+            {
+                new CraftingElement<ScrewsItem>(4f),
+                new CraftingElement<LumberItem>(4f),
+            };
+            // The base time of 4 matches the lumber count. The lumber skill and the two lumber
+            // speed talents scale it.
+            this.CraftMinutes = CreateCraftTimeValue(typeof(HangingLumberSign4x1Recipe), Item.Get<HangingLumberSign4x1Item>().UILink(), 4, typeof(LumberSkill), typeof(LumberFocusedSpeedTalent), typeof(LumberParallelSpeedTalent));
+            this.Initialize(Localizer.DoStr("Lumber Sign 4x1"), typeof(HangingLumberSign4x1Recipe));
+            
+            // Registering in the constructor ties this recipe to the sawmill only. No other
+            // crafting table offers it.
+            CraftingComponent.AddRecipe(typeof(SawmillObject), this);
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using Eco.Gameplay.Components;
+using Eco.Gameplay.Components.Auth;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Modules;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Objects;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Property;
+using Eco.Gameplay.Skills;
+using Eco.Gameplay.Pipes;
+using Eco.Gameplay.Pipes.LiquidComponents;
+using Eco.Gameplay.Pipes.Gases;
+using Eco.Gameplay.Housing;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.World.Blocks;
+using Eco.Shared.Math;
+using Eco.Shared.Localization;
+using Eco.Shared.Serialization;
+using Eco.Shared.Utils;
+using Eco.Shared.View;
+using Eco.Shared.Items;
+using Eco.Gameplay.Economy;
+using Eco.Gameplay.Systems.Tooltip;
+using Eco.Gameplay.DynamicValues;
+
+namespace Eco.Mods.TechTree
+{
+    /// <summary>
+    /// Placed sign. The engine attaches the required components, so Initialize can fetch them with
+    /// GetComponent without a null check. The property auth component gives the sign a player
+    /// owner.
+    /// </summary>
+    [Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
+    [RequireComponent(typeof(CustomTextComponent))]
+    [RequireComponent(typeof(MinimapComponent))]
+    public class StandingGlassSign2x1Object : WorldObject, IRepresentsItem
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("Standing Glass Sign 2x1"); } }
+
+        /// <summary>
+        /// Must name the item that places this object, or picking the sign up returns the wrong
+        /// item.
+        /// </summary>
+        public virtual Type RepresentedItemType { get { return typeof(StandingGlassSign2x1Item); } }
+
+        /// <summary>
+        /// Both components exist here because the class requires them.
+        /// </summary>
+        protected override void Initialize()
+        {
+            this.GetComponent<MinimapComponent>().Initialize(Localizer.DoStr("Sign"));
+            this.GetComponent<CustomTextComponent>().Initialize(700);
+        }
+
+        public override void Destroy()
+        {
+            base.Destroy();
+        }
+    }
+
+    [Serialized]
+    public class StandingGlassSign2x1Item : WorldObjectItem<StandingGlassSign2x1Object>
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("StandingGlassSign2x1"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Standing Glass Sign 2x1"); } }
+    }
+
+    /// <summary>
+    /// Level 0 means any player who has the glassworking skill can craft this.
+    /// </summary>
+    [RequiresSkill(typeof(GlassworkingSkill), 0)]
+    public class StandingGlassSign2x1Recipe : Recipe
+    {
+        public StandingGlassSign2x1Recipe()
+        {
+            this.Products = new CraftingElement[]
+            {
+                new CraftingElement<StandingGlassSign2x1Item>(1)
+            };
+            // Iron plates equal the first size number and glass equals both numbers multiplied, so
+            // this 2x1 size takes 2 plates and 2 glass.
+            this.Ingredients = new CraftingElement[]
+            {
+                new CraftingElement<IronPlateItem>(2),
+                new CraftingElement<GlassItem>(2)
+            };
+            // The base time passed is the glass count, 2, so craft time grows with sign area. The
+            // glassworking skill and both speed talents are named as its modifiers.
+            this.CraftMinutes = CreateCraftTimeValue(typeof(StandingGlassSign2x1Recipe), Item.Get<StandingGlassSign2x1Item>().UILink(), 2, typeof(GlassworkingSkill), typeof(GlassworkingFocusedSpeedTalent), typeof(GlassworkingParallelSpeedTalent));
+            this.Initialize(Localizer.DoStr("Standing Glass Sign 2x1"), typeof(StandingGlassSign2x1Recipe));
+            // Offers the recipe at the kiln. Without this call, no station lists it.
+            CraftingComponent.AddRecipe(typeof(KilnObject), this);
+        }
+    }
+}

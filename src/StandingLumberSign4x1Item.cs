@@ -1,0 +1,20 @@
+namespace Eco.Mods.TechTree
+{
+    using Eco.Core.Items;
+    using Eco.Gameplay.Economy;
+    using Eco.Gameplay.Items;
+    using Eco.Shared.Localization;
+    using Eco.Shared.Serialization;
+    using Eco.Gameplay.Modules;
+
+    /// <summary>
+    /// The type argument ties this item to StandingLumberSign4x1Object; keep it paired with
+    /// RepresentedItemType there.
+    /// </summary>
+    [Serialized]
+    public class StandingLumberSign4x1Item : WorldObjectItem<StandingLumberSign4x1Object>
+    {
+        public override LocString DisplayName => Localizer.DoStr("StandingLumberSign4x1");
+        public override LocString DisplayDescription => Localizer.DoStr("Standing Lumber Sign 4x1");
+    }
+}

@@ -1,0 +1,49 @@
+using Eco.Gameplay.Components;
+using Eco.Gameplay.DynamicValues;
+using Eco.Gameplay.Economy;
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Modules;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Property;
+using Eco.Gameplay.Systems.Skills;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.Gameplay.Skills;
+using Eco.Gameplay.Objects;
+using Eco.Shared.Localization;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using Eco.Shared.Utils;
+using Eco.Shared.View;
+using Eco.Shared.Items;
+using Eco.World;
+using Eco.World.Blocks;
+
+namespace Eco.Mods.TechTree
+{
+    /// <summary>
+    /// Any advanced smelting level qualifies.
+    /// </summary>
+    [RequiresSkill(typeof(AdvancedSmeltingSkill), 0)]
+    public class StandingSteelSign1x2Recipe : Recipe
+    {
+        public StandingSteelSign1x2Recipe()
+        {
+            this.Products = new CraftingElement[]
+            {
+                new CraftingElement<StandingSteelSign1x2Item>(1)
+            };
+            // 1x2 needs 1 plate, from the first dimension, and 2 steel, from the area.
+            this.Ingredients = new CraftingElement[]
+            {   
+                new CraftingElement<IronPlateItem>(1),
+                new CraftingElement<SteelItem>(2)
+            };
+            // The base time of 2 minutes equals the area.
+            this.CraftMinutes = CreateCraftTimeValue(typeof(StandingSteelSign1x2Recipe), Item.Get<StandingSteelSign1x2Item>().UILink(), 2f, typeof(AdvancedSmeltingSkill), typeof(AdvancedSmeltingFocusedSpeedTalent), typeof(AdvancedSmeltingParallelSpeedTalent));
+            this.Initialize(Localizer.DoStr("Standing Steel Sign 1x2"), typeof(StandingSteelSign1x2Recipe));
+            // Crafted at the machinist table.
+            CraftingComponent.AddRecipe(typeof(MachinistTableObject), this);
+        }
+    }
+}
